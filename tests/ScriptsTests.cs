@@ -13,7 +13,7 @@ public class LoadFromXmlTests {
 	public void Usuario (string xml, string campos){
 		Usuario u = new Usuario();
 		u.LoadFromXml(Xml(xml));
-		Assert.Equal(campos, $"{u.id} {u.token} {u.nombre} {u.email} {u.puntos} {u.gemas} {u.ultimo_juego} {u.avatar} {u.avatares.Count}");
+		Assert.Equal(campos, $"{u.id} {u.token} {u.nombre} {u.email ?? "null"} {u.puntos} {u.gemas} {u.ultimo_juego} {u.avatar} {u.avatares.Count}");
 	}
 	[Theory]
 	[InlineData("<a><id>4</id><nombre>Bo</nombre><profesion>Chef</profesion><url_imagen>b.png</url_imagen></a>", "4 Bo Chef b.png")]
@@ -21,7 +21,7 @@ public class LoadFromXmlTests {
 	public void AvatarBoing (string xml, string campos){
 		AvatarBoing a = new AvatarBoing();
 		a.LoadFromXml(Xml(xml));
-		Assert.Equal(campos, $"{a.id} {a.nombre} {a.profesion} {a.url_imagen}");
+		Assert.Equal(campos, $"{a.id} {a.nombre} {a.profesion ?? "null"} {a.url_imagen}");
 	}
 }
 
