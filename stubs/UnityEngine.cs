@@ -1,14 +1,13 @@
 // Plain stand-in for the Unity engine and UnityScript's Array.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class Component {
 		public GameObject gameObject;
-		public Component GetComponentInChildren (Type type){
-			Component found = gameObject.components.Find(type.IsInstanceOfType);
+		public T GetComponentInChildren<T> () where T : Component {
+			T found = gameObject.components.Find(component => component is T) as T;
 			foreach( Transform child in gameObject.transform.children ){
-				found ??= child.GetComponentInChildren(type);
+				found ??= child.GetComponentInChildren<T>();
 			}
 			return found;
 		}

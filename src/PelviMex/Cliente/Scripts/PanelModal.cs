@@ -11,9 +11,9 @@ public class PanelModal : MonoBehaviour {
 	public void  Start (){}
 	private void  ComprobarInicializar (){
 		if( panel == null ){
-			texto = (Text)this.GetComponentInChildren(typeof(Text));
+			texto = this.GetComponentInChildren<Text>();
 			panel = gameObject.transform.FindChild("Panel").gameObject;
-			imagenLoading = (RawImage)this.GetComponentInChildren(typeof(RawImage));
+			imagenLoading = this.GetComponentInChildren<RawImage>();
 		}
 	}
 	public virtual void  MostrarMensaje ( string mensaje  ){
